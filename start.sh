@@ -39,6 +39,7 @@ http {
 }
 CONF
 trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap 'exit 0' INT TERM
 MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:"$FCGI_PORT" &
 nginx -e "$run/error.log" -c "$run/nginx.conf" -g 'daemon off;' &
 echo "Serving $SITE on http://127.0.0.1:$PORT/custom/Admindex18.aspx"
