@@ -114,6 +114,11 @@ namespace Site.Tests {
             Send(new HttpRequestMessage(HttpMethod.Get, url));
         }
 
+        public Browser Follow() {
+            url = new Uri(url, Response.Headers.Location);
+            return Send(new HttpRequestMessage(HttpMethod.Get, url));
+        }
+
         public Browser Post(string target, string argument = "", params string[] fields) {
             var form = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
                 .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
