@@ -691,12 +691,12 @@ namespace ASP {
                 int MenuMessageTitle1_i;
                 MenuMessageTitle1_i = Convert.ToInt32(this.Session["MenuAddMemberLevel1_num"].ToString());
                 if ((MenuMessageTitle1_i > 2)) {
-                    this.Session["MenuAddMemberLevel1_num"] = "NO";
+                    this.Session["MenuAddMemberLevel1_num"] = "0";
                 }
                 int MenuMessage1_i;
                 MenuMessage1_i = Convert.ToInt32(this.Session["MenuSuperAdmin_num"].ToString());
                 if ((MenuMessage1_i > 2)) {
-                    this.Session["MenuSuperAdmin_num"] = "NO";
+                    this.Session["MenuSuperAdmin_num"] = "0";
                 }
                 System.Web.UI.WebControls.Label _labelIP;
                 _labelIP = new System.Web.UI.WebControls.Label();

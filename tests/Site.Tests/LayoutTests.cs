@@ -9,7 +9,8 @@ namespace Site.Tests {
             using (var site = new SiteHost("ROLE=infoping", "BCK1=Navy", "BCK3=Teal", "TXT1=Yellow", "CPRText=Copyright Rose Garden",
                     "meta_keyword=garden, roses", "meta_description=A rose garden", "Event1=Open day", "Event2=Rose show",
                     "Caddr1=Main street 1", "Cphone1=555 0100", "Cemail1=rose@garden.test", "CDesc1=Office", "heading1=Welcome",
-                    "MessagesTitle1=News today", "IP_Number=Site 7")) {
+                    "MessagesTitle1=News today", "IP_Number=Site 7", "MenuAddMemberLevel1_num=3", "ItemAddMemberLevel1_1=Bulbs",
+                    "ItemAddMemberLevel1_2=Seeds", "ItemAddMemberLevel1_3=Tools")) {
                 var browser = new Browser(site);
                 Assert.Contains("style=\"background:Navy;\"", browser.Tag("BaseBody"));
                 Assert.Contains("a.static.selected { background-color:Teal;", browser.Html);
@@ -23,6 +24,7 @@ namespace Site.Tests {
                 Assert.Equal("Site 7<br/><br/>", Regex.Match(browser.Html, "id=\"ctl00_LabelIP\"[^>]*>(.*?)</span>").Groups[1].Value);
                 Assert.Equal("News today", browser.Text("LabelTitle"));
                 Assert.NotEmpty(browser.Tag("LabelMess"));
+                Assert.Equal(new[] { "Home" }, browser.Menu);
             }
         }
 

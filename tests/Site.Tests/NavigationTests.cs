@@ -3,7 +3,7 @@ using Xunit;
 namespace Site.Tests {
     public class NavigationSite : SiteHost {
         public NavigationSite() : base("ROLE=showdesign", "AditionalView=grey", "Addr1=www.rose-garden.test",
-                "MenuAddMemberLevel1_num=1", "ItemAddMemberLevel1_1=News", "MenuAdministratorLevel0_2_3=YES",
+                "MenuAddMemberLevel1_num=2", "ItemAddMemberLevel1_1=News", "ItemAddMemberLevel1_2=Bulbs", "MenuAdministratorLevel0_2_3=YES",
                 "MenuSuperAdmin_num=1", "ItemSuperAdmin_1=Users", "MenuContent_num=1", "ItemContent_1=Pages") {
             AddUser("guest_1", "Guest One", "vip member", "secret1");
             AddUser("anna", "Anna Berg", "member", "secret2");
@@ -22,20 +22,27 @@ namespace Site.Tests {
         [Fact]
         public void MenuItemsLeadToTheirPages() {
             var browser = new Browser(site).Login("guest_1", "secret1");
+            // Menu item, page title, and what the page shows: the item's name, or its file.
             var pages = new[] {
-                new[] { "Home", "Home" }, new[] { "News", "Advdex" }, new[] { "Users", "Admindex" }, new[] { "Pages", "Cindex" },
-                new[] { "Account", "Account" }, new[] { "Dashboard", "Customer dashboard" }, new[] { "EVT file", "Messages" },
-                new[] { "PeV file", "Messages" }, new[] { "PeV activities", "Messages" }, new[] { "Messages", "Messages" },
-                new[] { "Member page", "Member page" } };
+                new[] { "Home", "Home", "Home" }, new[] { "News", "Advdex", "News" }, new[] { "Bulbs", "Advdex", "Bulbs" },
+                new[] { "Users", "Admindex", "Users" }, new[] { "Pages", "Cindex", "Pages" }, new[] { "Account", "Account", "Account" },
+                new[] { "Dashboard", "Customer dashboard", "Customer dashboard" },
+                new[] { "EVT file", "Messages", "<iframe src=\"/data_files/evt.htm\"" },
+                new[] { "PeV file", "Messages", "<iframe src=\"/data_files/pev.htm\"" },
+                new[] { "PeV activities", "Messages", "<iframe src=\"/data_files/pev_activities.htm\"" },
+                new[] { "Messages", "Messages", "<a href=\"/data_files/message1.pdf\">Messages</a>" },
+                new[] { "Member page", "Member page", "Member page" } };
             Assert.Equal(System.Array.ConvertAll(pages, p => p[0]), browser.Menu);
-            foreach (var page in pages)
+            foreach (var page in pages) {
                 Assert.Equal(page[1], browser.Click(page[0]).Title);
+                Assert.Contains(page[2].StartsWith("<") ? page[2] : "\r\n" + page[2] + "\r\n<div id=\"ctl00_PanelMember\"", browser.Html);
+            }
         }
 
         [Fact]
         public void FilesShowMenuItemsLogoAndContactImage() {
             var browser = new Browser(site);
-            Assert.Equal(new[] { "Home", "News", "Users", "Pages", "EVT file", "PeV file", "PeV activities" }, browser.Menu);
+            Assert.Equal(new[] { "Home", "News", "Bulbs", "Users", "Pages", "EVT file", "PeV file", "PeV activities" }, browser.Menu);
             Assert.Contains("src=\"../data_image/image2.jpg\"", browser.Tag("ImageLogo"));
             Assert.Contains("src=\"../data_image/image4.jpg\"", browser.Tag("ImageButtonContact"));
             Assert.Empty(browser.Tag("LinkButtonContactAddress"));
