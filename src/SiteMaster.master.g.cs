@@ -613,13 +613,13 @@ namespace ASP {
                 this.Session["evt_file_name"] = "pev_activities.htm";
             }
             else if (System.IO.File.Exists(dataFileFolder_pev_activities_n_htm)) {
-                this.Session["evt_file_name"] = "pev_activities_n.pdf";
+                this.Session["evt_file_name"] = "pev_activities_n.htm";
             }
             else if (System.IO.File.Exists(dataFileFolder_pev_activities_d)) {
                 this.Session["evt_file_name"] = "pev_activities_d.pdf";
             }
             else if (System.IO.File.Exists(dataFileFolder_pev_activities_htm2)) {
-                this.Session["evt_file_name"] = "pev_activities.htm";
+                this.Session["evt_file_name"] = "pev_activities.html";
             }
             if ((this.Session["evt_file_name"].ToString() != string.Empty)) {
                 System.Web.UI.WebControls.MenuItem _itemPeV_activities_DKFile;

@@ -10,7 +10,8 @@ namespace Site.Tests {
                     "meta_keyword=garden, roses", "meta_description=A rose garden", "Event1=Open day", "Event2=Rose show",
                     "Caddr1=Main street 1", "Cphone1=555 0100", "Cemail1=rose@garden.test", "CDesc1=Office", "heading1=Welcome",
                     "MessagesTitle1=News today", "IP_Number=Site 7", "MenuAddMemberLevel1_num=3", "ItemAddMemberLevel1_1=Bulbs",
-                    "ItemAddMemberLevel1_2=Seeds", "ItemAddMemberLevel1_3=Tools")) {
+                    "ItemAddMemberLevel1_2=Seeds", "ItemAddMemberLevel1_3=Tools", "MenuAdministratorLevel0_2_3=YES", "MenuSuperAdmin_num=3",
+                    "ItemSuperAdmin_1=Users", "ItemSuperAdmin_2=Roles", "ItemSuperAdmin_3=Logs")) {
                 var browser = new Browser(site);
                 Assert.Contains("style=\"background:Navy;\"", browser.Tag("BaseBody"));
                 Assert.Contains("a.static.selected { background-color:Teal;", browser.Html);
