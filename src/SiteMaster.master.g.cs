@@ -1192,7 +1192,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.ContentPlaceHolder @__BuildControl__control10() {
+        private System.Web.UI.WebControls.ContentPlaceHolder @__BuildControlhead() {
             System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ContentPlaceHolder();
             this.head = @__ctrl;
@@ -1221,14 +1221,14 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl3 = this.@__BuildControl__control13();
             @__parser.AddParsedSubObject(@__ctrl3);
-            System.Web.UI.WebControls.ContentPlaceHolder @__ctrl4 = this.@__BuildControl__control10();
+            System.Web.UI.WebControls.ContentPlaceHolder @__ctrl4 = this.@__BuildControlhead();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 11294, true));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.ContentPlaceHolder @__BuildControl__control16() {
+        private System.Web.UI.WebControls.ContentPlaceHolder @__BuildControlContentPlaceHolder1() {
             System.Web.UI.WebControls.ContentPlaceHolder @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ContentPlaceHolder();
             this.ContentPlaceHolder1 = @__ctrl;
@@ -1247,7 +1247,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control15() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelMember() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelMember = @__ctrl;
@@ -1260,7 +1260,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.LinkButton @__BuildControl__control14() {
+        private System.Web.UI.WebControls.LinkButton @__BuildControlLinkButtonLoginLogout() {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.LinkButtonLoginLogout = @__ctrl;
@@ -1274,7 +1274,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control17() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelMessage() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelMessage = @__ctrl;
@@ -1286,7 +1286,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control18() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelUserId() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelUserId = @__ctrl;
@@ -1300,7 +1300,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TextBox @__BuildControl__control19() {
+        private System.Web.UI.WebControls.TextBox @__BuildControlTextBoxUserId() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.TextBoxUserId = @__ctrl;
@@ -1314,7 +1314,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TextBox @__BuildControl__control20() {
+        private System.Web.UI.WebControls.TextBox @__BuildControlTextBoxOther0() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.TextBoxOther0 = @__ctrl;
@@ -1330,7 +1330,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control23() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelError() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelError = @__ctrl;
@@ -1344,7 +1344,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control22() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelOther() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelOther = @__ctrl;
@@ -1358,7 +1358,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TextBox @__BuildControl__control21() {
+        private System.Web.UI.WebControls.TextBox @__BuildControlTextBoxOther() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.TextBoxOther = @__ctrl;
@@ -1373,7 +1373,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Button @__BuildControl__control24() {
+        private System.Web.UI.WebControls.Button @__BuildControlButtonLogin() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.ButtonLogin = @__ctrl;
@@ -1389,7 +1389,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Button @__BuildControl__control25() {
+        private System.Web.UI.WebControls.Button @__BuildControlButtonSubmit() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.ButtonSubmit = @__ctrl;
@@ -1405,7 +1405,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Button @__BuildControl__control26() {
+        private System.Web.UI.WebControls.Button @__BuildControlButtonCancel() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.ButtonCancel = @__ctrl;
@@ -1420,7 +1420,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Panel @__BuildControl__control22_controls() {
+        private System.Web.UI.WebControls.Panel @__BuildControlPanelLogin() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.PanelLogin = @__ctrl;
@@ -1432,38 +1432,38 @@ namespace ASP {
             @__ctrl.Visible = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControl__control18();
+            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControlLabelUserId();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.TextBox @__ctrl2 = this.@__BuildControl__control19();
+            System.Web.UI.WebControls.TextBox @__ctrl2 = this.@__BuildControlTextBoxUserId();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.TextBox @__ctrl3 = this.@__BuildControl__control20();
+            System.Web.UI.WebControls.TextBox @__ctrl3 = this.@__BuildControlTextBoxOther0();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl4 = this.@__BuildControl__control23();
+            System.Web.UI.WebControls.Label @__ctrl4 = this.@__BuildControlLabelError();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl5 = this.@__BuildControl__control22();
+            System.Web.UI.WebControls.Label @__ctrl5 = this.@__BuildControlLabelOther();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControl__control21();
+            System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControlTextBoxOther();
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControl__control24();
+            System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControlButtonLogin();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Button @__ctrl8 = this.@__BuildControl__control25();
+            System.Web.UI.WebControls.Button @__ctrl8 = this.@__BuildControlButtonSubmit();
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Button @__ctrl9 = this.@__BuildControl__control26();
+            System.Web.UI.WebControls.Button @__ctrl9 = this.@__BuildControlButtonCancel();
             @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Panel @__BuildControl__control14_controls() {
+        private System.Web.UI.WebControls.Panel @__BuildControlPanelMember() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.PanelMember = @__ctrl;
@@ -1475,16 +1475,16 @@ namespace ASP {
             @__ctrl.Visible = true;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControl__control15();
+            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControlLabelMember();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.LinkButton @__ctrl2 = this.@__BuildControl__control14();
+            System.Web.UI.WebControls.LinkButton @__ctrl2 = this.@__BuildControlLinkButtonLoginLogout();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl3 = this.@__BuildControl__control17();
+            System.Web.UI.WebControls.Label @__ctrl3 = this.@__BuildControlLabelMessage();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Panel @__ctrl4 = this.@__BuildControl__control22_controls();
+            System.Web.UI.WebControls.Panel @__ctrl4 = this.@__BuildControlPanelLogin();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
@@ -1546,7 +1546,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Menu @__BuildControl__control30() {
+        private System.Web.UI.WebControls.Menu @__BuildControlMenu1() {
             System.Web.UI.WebControls.Menu @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Menu();
             this.Menu1 = @__ctrl;
@@ -1573,7 +1573,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Panel @__BuildControl__control27_controls() {
+        private System.Web.UI.WebControls.Panel @__BuildControlPanelMenu() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.PanelMenu = @__ctrl;
@@ -1585,14 +1585,14 @@ namespace ASP {
             @__ctrl.Visible = true;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Menu @__ctrl1 = this.@__BuildControl__control30();
+            System.Web.UI.WebControls.Menu @__ctrl1 = this.@__BuildControlMenu1();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void @__BuildControl__control34_Styles_1(System.Web.UI.WebControls.Style @__ctrl) {
+        private void @__BuildControl__control37_Styles(System.Web.UI.WebControls.Style @__ctrl) {
             @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 51, 0);
         }
         
@@ -1613,7 +1613,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TreeView @__BuildControl__control38() {
+        private System.Web.UI.WebControls.TreeView @__BuildControlTreeView1() {
             System.Web.UI.WebControls.TreeView @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TreeView();
             this.TreeView1 = @__ctrl;
@@ -1621,13 +1621,13 @@ namespace ASP {
             @__ctrl.ID = "TreeView1";
             @__ctrl.CssClass = "Menu2";
             @__ctrl.ShowCheckBoxes = System.Web.UI.WebControls.TreeNodeTypes.None;
-            this.@__BuildControl__control34_Styles_1(@__ctrl.HoverNodeStyle);
+            this.@__BuildControl__control37_Styles(@__ctrl.HoverNodeStyle);
             this.@__BuildControl__control40(@__ctrl.Nodes);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Image @__BuildControl__control42() {
+        private System.Web.UI.WebControls.Image @__BuildControlImageLogo() {
             System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Image();
             this.ImageLogo = @__ctrl;
@@ -1639,7 +1639,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.AdRotator @__BuildControl__control43() {
+        private System.Web.UI.WebControls.AdRotator @__BuildControlAdRotatorMaster() {
             System.Web.UI.WebControls.AdRotator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.AdRotator();
             this.AdRotatorMaster = @__ctrl;
@@ -1653,7 +1653,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control44() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelContact() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelContact = @__ctrl;
@@ -1666,7 +1666,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.LinkButton @__BuildControl__control45() {
+        private System.Web.UI.WebControls.LinkButton @__BuildControlLinkButtonContactAddress() {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.LinkButtonContactAddress = @__ctrl;
@@ -1681,7 +1681,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.ImageButton @__BuildControl__control46() {
+        private System.Web.UI.WebControls.ImageButton @__BuildControlImageButtonContact() {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButtonContact = @__ctrl;
@@ -1696,7 +1696,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Panel @__BuildControl__control41() {
+        private System.Web.UI.WebControls.Panel @__BuildControlPanelAddress() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.PanelAddress = @__ctrl;
@@ -1712,7 +1712,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control47() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelCopyright() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelCopyright = @__ctrl;
@@ -1725,7 +1725,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label @__BuildControl__control48() {
+        private System.Web.UI.WebControls.Label @__BuildControlLabelPoweredBy() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.LabelPoweredBy = @__ctrl;
@@ -1737,7 +1737,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.LinkButton @__BuildControl__control49() {
+        private System.Web.UI.WebControls.LinkButton @__BuildControlLinkButtonProg() {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.LinkButtonProg = @__ctrl;
@@ -1751,7 +1751,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Panel @__BuildControl__control50() {
+        private System.Web.UI.WebControls.Panel @__BuildControlPanelBottomText() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.PanelBottomText = @__ctrl;
@@ -1762,20 +1762,20 @@ namespace ASP {
             @__ctrl.CssClass = "PanelBottomClass";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControl__control47();
+            System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControlLabelCopyright();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControl__control48();
+            System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControlLabelPoweredBy();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.LinkButton @__ctrl3 = this.@__BuildControl__control49();
+            System.Web.UI.WebControls.LinkButton @__ctrl3 = this.@__BuildControlLinkButtonProg();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.HiddenField @__BuildControl__control51() {
+        private System.Web.UI.WebControls.HiddenField @__BuildControlHiddenField1() {
             System.Web.UI.WebControls.HiddenField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.HiddenField();
             this.HiddenField1 = @__ctrl;
@@ -1785,7 +1785,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.HiddenField @__BuildControl__control52() {
+        private System.Web.UI.WebControls.HiddenField @__BuildControlHiddenFieldGallery() {
             System.Web.UI.WebControls.HiddenField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.HiddenField();
             this.HiddenFieldGallery = @__ctrl;
@@ -1795,64 +1795,64 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.HtmlControls.HtmlForm @__BuildControl__control2() {
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.ContentPlaceHolder @__ctrl1 = this.@__BuildControl__control16();
+            System.Web.UI.WebControls.ContentPlaceHolder @__ctrl1 = this.@__BuildControlContentPlaceHolder1();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Panel @__ctrl2 = this.@__BuildControl__control14_controls();
+            System.Web.UI.WebControls.Panel @__ctrl2 = this.@__BuildControlPanelMember();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Panel @__ctrl3 = this.@__BuildControl__control27_controls();
+            System.Web.UI.WebControls.Panel @__ctrl3 = this.@__BuildControlPanelMenu();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.TreeView @__ctrl4 = this.@__BuildControl__control38();
+            System.Web.UI.WebControls.TreeView @__ctrl4 = this.@__BuildControlTreeView1();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Image @__ctrl5 = this.@__BuildControl__control42();
+            System.Web.UI.WebControls.Image @__ctrl5 = this.@__BuildControlImageLogo();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.AdRotator @__ctrl6 = this.@__BuildControl__control43();
+            System.Web.UI.WebControls.AdRotator @__ctrl6 = this.@__BuildControlAdRotatorMaster();
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Label @__ctrl7 = this.@__BuildControl__control44();
+            System.Web.UI.WebControls.Label @__ctrl7 = this.@__BuildControlLabelContact();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.LinkButton @__ctrl8 = this.@__BuildControl__control45();
+            System.Web.UI.WebControls.LinkButton @__ctrl8 = this.@__BuildControlLinkButtonContactAddress();
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.ImageButton @__ctrl9 = this.@__BuildControl__control46();
+            System.Web.UI.WebControls.ImageButton @__ctrl9 = this.@__BuildControlImageButtonContact();
             @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Panel @__ctrl10 = this.@__BuildControl__control41();
+            System.Web.UI.WebControls.Panel @__ctrl10 = this.@__BuildControlPanelAddress();
             @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.Panel @__ctrl11 = this.@__BuildControl__control50();
+            System.Web.UI.WebControls.Panel @__ctrl11 = this.@__BuildControlPanelBottomText();
             @__parser.AddParsedSubObject(@__ctrl11);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.HiddenField @__ctrl12 = this.@__BuildControl__control51();
+            System.Web.UI.WebControls.HiddenField @__ctrl12 = this.@__BuildControlHiddenField1();
             @__parser.AddParsedSubObject(@__ctrl12);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.WebControls.HiddenField @__ctrl13 = this.@__BuildControl__control52();
+            System.Web.UI.WebControls.HiddenField @__ctrl13 = this.@__BuildControlHiddenFieldGallery();
             @__parser.AddParsedSubObject(@__ctrl13);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControl__control1() {
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlBaseBody() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("BODY");
             this.BaseBody = @__ctrl;
             @__ctrl.ID = "BaseBody";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = this.@__BuildControl__control2();
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = this.@__BuildControlform1();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             return @__ctrl;
@@ -1866,7 +1866,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlHead @__ctrl1 = this.@__BuildControl__control9();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControl__control1();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControlBaseBody();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
         }
