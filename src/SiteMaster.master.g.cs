@@ -352,30 +352,30 @@ namespace ASP {
             if ((this.Session["Event1"].ToString().Length > 0)) {
                 event_label_id = ("Event" + event_label_i.ToString());
                 event_label_txt = this.Session["Event1"].ToString();
-                int event_label_yyy;
-                event_label_yyy = ((event_label_i - 1) 
+                int event_label_top;
+                event_label_top = ((event_label_i - 1) 
                             * 16);
-                event_label_sty = (event_label_yyy.ToString() + "px");
+                event_label_sty = (event_label_top.ToString() + "px");
                 body_content_label_create(event_label_id, event_label_txt, event_label_sty);
                 event_label_i = (event_label_i + 1);
             }
             if ((this.Session["Event2"].ToString().Length > 0)) {
                 event_label_id = ("Event" + event_label_i.ToString());
                 event_label_txt = this.Session["Event2"].ToString();
-                int event_label_yyy;
-                event_label_yyy = ((event_label_i - 1) 
+                int event_label_top;
+                event_label_top = ((event_label_i - 1) 
                             * 16);
-                event_label_sty = (event_label_yyy.ToString() + "px");
+                event_label_sty = (event_label_top.ToString() + "px");
                 body_content_label_create(event_label_id, event_label_txt, event_label_sty);
                 event_label_i = (event_label_i + 1);
             }
             if ((this.Session["Caddr1"].ToString().Length > 0)) {
                 event_label_id = ("Event" + event_label_i.ToString());
                 event_label_txt = this.Session["Caddr1"].ToString();
-                int event_label_yyy;
-                event_label_yyy = ((event_label_i - 1) 
+                int event_label_top;
+                event_label_top = ((event_label_i - 1) 
                             * 16);
-                event_label_sty = (event_label_yyy.ToString() + "px");
+                event_label_sty = (event_label_top.ToString() + "px");
                 body_content_label_create(event_label_id, event_label_txt, event_label_sty);
                 event_label_i = (event_label_i + 1);
             }
@@ -383,20 +383,20 @@ namespace ASP {
                         || (this.Session["Cemail1"].ToString().Length > 0))) {
                 event_label_id = ("Event" + event_label_i.ToString());
                 event_label_txt = this.Session["Cphone1"].ToString() + " / " + this.Session["Cemail1"].ToString() + " / " + this.Session["CDesc1"].ToString();
-                int event_label_yyy;
-                event_label_yyy = ((event_label_i - 1) 
+                int event_label_top;
+                event_label_top = ((event_label_i - 1) 
                             * 16);
-                event_label_sty = (event_label_yyy.ToString() + "px");
+                event_label_sty = (event_label_top.ToString() + "px");
                 body_content_label_create(event_label_id, event_label_txt, event_label_sty);
                 event_label_i = (event_label_i + 1);
             }
             if ((this.Session["heading1"].ToString().Length > 0)) {
                 event_label_id = ("Event" + event_label_i.ToString());
                 event_label_txt = this.Session["heading1"].ToString();
-                int event_label_yyy;
-                event_label_yyy = ((event_label_i - 1) 
+                int event_label_top;
+                event_label_top = ((event_label_i - 1) 
                             * 16);
-                event_label_sty = (event_label_yyy.ToString() + "px");
+                event_label_sty = (event_label_top.ToString() + "px");
                 body_content_label_create(event_label_id, event_label_txt, event_label_sty);
                 event_label_i = (event_label_i + 1);
             }
@@ -688,14 +688,14 @@ namespace ASP {
             if ((((this.Session["MessagesTitle1"].ToString() != string.Empty) 
                             && (this.Page.Title != "Customer dashboard")) 
                         && (this.Session["ROLE"].ToString() != "champion"))) {
-                int MenuMessageTitle1_i;
-                MenuMessageTitle1_i = Convert.ToInt32(this.Session["MenuAddMemberLevel1_num"].ToString());
-                if ((MenuMessageTitle1_i > 2)) {
+                int MenuAddMemberLevel1_i;
+                MenuAddMemberLevel1_i = Convert.ToInt32(this.Session["MenuAddMemberLevel1_num"].ToString());
+                if ((MenuAddMemberLevel1_i > 2)) {
                     this.Session["MenuAddMemberLevel1_num"] = "0";
                 }
-                int MenuMessage1_i;
-                MenuMessage1_i = Convert.ToInt32(this.Session["MenuSuperAdmin_num"].ToString());
-                if ((MenuMessage1_i > 2)) {
+                int MenuSuperAdmin_i;
+                MenuSuperAdmin_i = Convert.ToInt32(this.Session["MenuSuperAdmin_num"].ToString());
+                if ((MenuSuperAdmin_i > 2)) {
                     this.Session["MenuSuperAdmin_num"] = "0";
                 }
                 System.Web.UI.WebControls.Label _labelIP;
@@ -930,7 +930,7 @@ namespace ASP {
                                 + (" ; " 
                                 + (user_check_result[1, 2] + " ; ERROR_OTHER"))));
                 this.ViewState["ViewStateUserId"] = TextBoxUserId.Text.ToString();
-                this.ViewState["ViewStateullicn"] = user_check_result[1, 2];
+                this.ViewState["ViewStateUserName"] = user_check_result[1, 2];
                 login_fields_other();
                 LabelError.ForeColor = System.Drawing.Color.Navy;
                 LabelError.Text = "Please enter a new password (at least 6 characters) and repeat it.";
@@ -988,7 +988,7 @@ namespace ASP {
                     if ((update_other_result_value == "OK")) {
                         Write_Log_Stat((this.ViewState["ViewStateUserId"].ToString() 
                                         + (" ; " 
-                                        + (this.ViewState["ViewStateullicn"].ToString() + " ; Update other successfully!"))));
+                                        + (this.ViewState["ViewStateUserName"].ToString() + " ; Update other successfully!"))));
                         logout_sub();
                         LabelMessage.Text = "Update other user successfully!";
                         LabelMessage.Visible = true;

@@ -19,7 +19,7 @@ namespace ASP {
             return _con;
         }
         
-        public string[,] select_user_active_other_level(string user_id, string other) {
+        public string[,] select_user_active_other_level(string user_id, string password) {
             global::System.String[,] _result;
             _result = new string[2, 8];
             try {
@@ -43,7 +43,7 @@ namespace ASP {
                 _result[0, 0] = "ERROR_BASE";
                 return _result;
             }
-            if ((_result[1, 7] != other)) {
+            if ((_result[1, 7] != password)) {
                 _result[0, 0] = "ERROR_PASSWORD";
             }
             else if ((_result[1, 4] != "YES")) {
