@@ -125,15 +125,11 @@ namespace ASP {
         }
 
         protected void Page_Load(object sender, System.EventArgs e) {
-            global_asax g;
-            g = new global_asax();
             if (((this.Request.UserAgent != null) 
                         && (this.Request.UserAgent.IndexOf("AppleWebKit") > 0))) {
                 this.Request.Browser.Adapters.Clear();
             }
-            string _ip;
-            _ip = this.Request.UserHostAddress;
-            this.ViewState["ip_x"] = _ip;
+            this.ViewState["ip_x"] = this.Request.UserHostAddress;
             this.ViewState["MyCurrLangCode"] = this.Session["MyCurrLangCode"];
             BaseBody.Style["background"] = this.Session["BCK1"].ToString();
             LabelCopyright.ForeColor = System.Drawing.Color.FromName(this.Session["TXT1"].ToString());
@@ -216,12 +212,10 @@ namespace ASP {
             }
             body_header();
             if ((this.IsPostBack == false)) {
-                global::System.String[] StringArray1;
-                StringArray1 = new string[3];
-                StringArray1[0] = "showdesign";
-                StringArray1[1] = "infoping";
-                StringArray1[2] = "vip member";
-                member_list_valueSplit = StringArray1;
+                member_list_valueSplit = new string[] {
+                        "showdesign",
+                        "infoping",
+                        "vip member"};
                 if (global::System.Linq.Enumerable.Contains(member_list_valueSplit, this.Session["ROLE"].ToString())) {
                     if ((this.Session["MlUsMmbr"].ToString() == "YES")) {
                         LinkButtonLoginLogout.Text = "Logout";
@@ -468,11 +462,9 @@ namespace ASP {
         
         private void menu_item_show() {
             global::System.String[] MenuMember1_stringValueSplit;
-            global::System.String[] StringArray1;
-            StringArray1 = new string[2];
-            StringArray1[0] = "showdesign";
-            StringArray1[1] = "infoping";
-            MenuMember1_stringValueSplit = StringArray1;
+            MenuMember1_stringValueSplit = new string[] {
+                    "showdesign",
+                    "infoping"};
             if ((this.Session["MenuMember1_2_1"].ToString() == "YES")) {
                 if (((global::System.Linq.Enumerable.Contains(MenuMember1_stringValueSplit, this.Session["ROLE"].ToString()) 
                                 && (this.Session["MlUsMmbr"].ToString() == "YES")) 
@@ -515,13 +507,11 @@ namespace ASP {
                 Menu1.Items.Add(_itemIP);
             }
             global::System.String[] MenuEvent1_stringValueSplit;
-            global::System.String[] StringArray2;
-            StringArray2 = new string[4];
-            StringArray2[0] = "showroom";
-            StringArray2[1] = "showdesign";
-            StringArray2[2] = "infoping";
-            StringArray2[3] = "vip member";
-            MenuEvent1_stringValueSplit = StringArray2;
+            MenuEvent1_stringValueSplit = new string[] {
+                    "showroom",
+                    "showdesign",
+                    "infoping",
+                    "vip member"};
             if ((global::System.Linq.Enumerable.Contains(MenuEvent1_stringValueSplit, this.Session["ROLE"].ToString()) 
                         == true)) {
                 global::System.String dataFileFolder;
@@ -634,17 +624,13 @@ namespace ASP {
                 Menu1.Items.Add(_itemPeV_activities_DKFile);
             }
             global::System.String[] MenuMessage1_stringValueSplit;
-            global::System.String[] StringArray3;
-            StringArray3 = new string[2];
-            StringArray3[0] = "showdesign";
-            StringArray3[1] = "infoping";
-            MenuMessage1_stringValueSplit = StringArray3;
+            MenuMessage1_stringValueSplit = new string[] {
+                    "showdesign",
+                    "infoping"};
             global::System.String[] AditionalView_stringValueSplit;
-            global::System.String[] StringArray4;
-            StringArray4 = new string[2];
-            StringArray4[0] = "red ";
-            StringArray4[1] = "grey";
-            AditionalView_stringValueSplit = StringArray4;
+            AditionalView_stringValueSplit = new string[] {
+                    "red ",
+                    "grey"};
             if ((((global::System.Linq.Enumerable.Contains(MenuMessage1_stringValueSplit, this.Session["ROLE"].ToString()) 
                             && (this.Session["MlUsCode"].ToString().ToLower() == "guest_1")) 
                             && (this.Session["MlUsMmbr"].ToString() == "YES")) 
